@@ -101,6 +101,43 @@ namespace Com.Deezer.Sdk.Player
 		}
 	}
 
+	[global::Android.Runtime.RegisterAttribute ("com/deezer/sdk/player/InvalidStreamTokenException", DoNotGenerateAcw=true)]
+	public class InvalidStreamTokenException : global::Java.Lang.Exception {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/deezer/sdk/player/InvalidStreamTokenException", ref java_class_handle); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (InvalidStreamTokenException); }
+		}
+
+		protected InvalidStreamTokenException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor;
+
+		[Register (".ctor", "()V", "")]
+		public InvalidStreamTokenException () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			if (GetType () != typeof (InvalidStreamTokenException)) {
+				SetHandle (JNIEnv.CreateInstance (GetType (), "()V", new JValue [0]), JniHandleOwnership.TransferLocalRef);
+				return;
+			}
+
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			SetHandle (JNIEnv.NewObject (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
 	/// <summary>
 	/// Derives from InvalidStreamTokenException, so a handler for that type also catches this one.
 	/// </summary>

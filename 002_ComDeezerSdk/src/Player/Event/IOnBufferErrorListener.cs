@@ -9,13 +9,7 @@ namespace Com.Deezer.Sdk.Player.Event {
 	/// <remarks>
 	/// <format type="text/html"><a href="http://developers.deezer.com/android/sdk" target="_blank">[Android Lib JavaDoc: com.deezer.sdk.player.event.OnBufferErrorListener]</a></format>
 	/// </remarks>
-	[global::Android.Runtime.Register ("com/deezer/sdk/player/event/OnBufferErrorListener", DoNotGenerateAcw=true)]
 	partial interface IOnBufferErrorListener : IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.deezer.sdk.player.event']/interface[@name='OnBufferErrorListener']/method[@name='onBufferError' and count(parameter)=2 and parameter[1][@type='java.lang.Exception'] and parameter[2][@type='double']]"
-		[Register ("onBufferError", "(Ljava/lang/Exception;D)V", "GetOnBufferError_Ljava_lang_Exception_DHandler:Com.Deezer.Sdk.Player.Event.IOnBufferErrorListenerInvoker, Pelvedor.Deezer.Android")]
-		void OnBufferError (global::Java.Lang.Exception p0, double p1);
-
 	}
 	
 	/// <summary>

@@ -9,13 +9,7 @@ namespace Com.Deezer.Sdk.Player.Event {
 	/// <remarks>
 	/// <format type="text/html"><a href="http://developers.deezer.com/android/sdk" target="_blank">[Android Lib JavaDoc: com.deezer.sdk.player.event.OnBufferProgressListener]</a></format>
 	/// </remarks>
-	[global::Android.Runtime.Register ("com/deezer/sdk/player/event/OnBufferProgressListener", DoNotGenerateAcw=true)]
 	partial interface IOnBufferProgressListener : IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.deezer.sdk.player.event']/interface[@name='OnBufferProgressListener']/method[@name='onBufferProgress' and count(parameter)=1 and parameter[1][@type='double']]"
-		[Register ("onBufferProgress", "(D)V", "GetOnBufferProgress_DHandler:Com.Deezer.Sdk.Player.Event.IOnBufferProgressListenerInvoker, Pelvedor.Deezer.Android")]
-		void OnBufferProgress (double p0);
-
 	}
 	
 	/// <summary>

@@ -9,13 +9,7 @@ namespace Com.Deezer.Sdk.Player.Event {
 	/// <remarks>
 	/// <format type="text/html"><a href="http://developers.deezer.com/android/sdk" target="_blank">[Android Lib JavaDoc: com.deezer.sdk.player.event.OnBufferStateChangeListener]</a></format>
 	/// </remarks>
-	[global::Android.Runtime.Register ("com/deezer/sdk/player/event/OnBufferStateChangeListener", DoNotGenerateAcw=true)]
 	partial interface IOnBufferStateChangeListener : IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.deezer.sdk.player.event']/interface[@name='OnBufferStateChangeListener']/method[@name='onBufferStateChange' and count(parameter)=2 and parameter[1][@type='com.deezer.sdk.player.event.BufferState'] and parameter[2][@type='double']]"
-		[Register ("onBufferStateChange", "(Lcom/deezer/sdk/player/event/BufferState;D)V", "GetOnBufferStateChange_Lcom_deezer_sdk_player_event_BufferState_DHandler:Com.Deezer.Sdk.Player.Event.IOnBufferStateChangeListenerInvoker, Pelvedor.Deezer.Android")]
-		void OnBufferStateChange (global::Com.Deezer.Sdk.Player.Event.BufferState p0, double p1);
-
 	}
 	
 	/// <summary>

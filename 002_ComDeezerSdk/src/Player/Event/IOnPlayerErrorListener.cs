@@ -9,13 +9,7 @@ namespace Com.Deezer.Sdk.Player.Event {
 	/// <remarks>
 	/// <format type="text/html"><a href="http://developers.deezer.com/android/sdk" target="_blank">[Android Lib JavaDoc: com.deezer.sdk.player.event.OnPlayerErrorListener]</a></format>
 	/// </remarks>
-	[global::Android.Runtime.Register ("com/deezer/sdk/player/event/OnPlayerErrorListener", DoNotGenerateAcw=true)]
 	partial interface IOnPlayerErrorListener : IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.deezer.sdk.player.event']/interface[@name='OnPlayerErrorListener']/method[@name='onPlayerError' and count(parameter)=2 and parameter[1][@type='java.lang.Exception'] and parameter[2][@type='long']]"
-		[Register ("onPlayerError", "(Ljava/lang/Exception;J)V", "GetOnPlayerError_Ljava_lang_Exception_JHandler:Com.Deezer.Sdk.Player.Event.IOnPlayerErrorListenerInvoker, Pelvedor.Deezer.Android")]
-		void OnPlayerError (global::Java.Lang.Exception p0, long p1);
-
 	}
 	
 	/// <summary>
