@@ -50,8 +50,6 @@ namespace Android.Runtime {
 		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal IntPtr l;
 
-		public static JValue Zero = new JValue (IntPtr.Zero);
-
 		public JValue (bool value) : this () { z = value; }
 		public JValue (sbyte value) : this () { b = value; }
 		public JValue (char value) : this () { c = value; }
@@ -74,8 +72,6 @@ namespace Android.Runtime {
 	}
 
 	public static class JNIEnv {
-
-		public static IntPtr Handle => VM.EnvHandle;
 
 		public static IntPtr FindClass (string classname) => VM.FindClass (classname);
 
@@ -144,11 +140,9 @@ namespace Android.Runtime {
 
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => VM.Call (jobject, jclass, jmethod, parms);
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (bool) VM.Call (jobject, jclass, jmethod, parms);
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (int) VM.Call (jobject, jclass, jmethod, parms);
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (long) VM.Call (jobject, jclass, jmethod, parms);
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (IntPtr) VM.Call (jobject, jclass, jmethod, parms);
 
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => VM.Call (IntPtr.Zero, jclass, jmethod, parms);
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (IntPtr) VM.Call (IntPtr.Zero, jclass, jmethod, parms);
 	}
 }

@@ -113,9 +113,6 @@ namespace Java.Lang {
 
 		public string Name ()
 			=> JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "name", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
-
-		public int Ordinal ()
-			=> JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (class_ref, "ordinal", "()I"));
 	}
 }
 

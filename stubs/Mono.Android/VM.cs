@@ -587,7 +587,7 @@ namespace Android.Runtime {
 	}
 
 	// The Java face of a managed object for one Java interface.
-	public class PeerProxy : DispatchProxy {
+	class PeerProxy : DispatchProxy {
 		internal IntPtr Handle;
 
 		protected override object Invoke (MethodInfo targetMethod, object[] args) => VM.CallFromJava (Handle, targetMethod, args);
