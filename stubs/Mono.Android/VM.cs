@@ -484,9 +484,7 @@ namespace Android.Runtime {
 			var type = RefOf (handle).Class.ManagedType;
 			var connector = FindConnector (type, method.Name, signature)
 				?? throw new MissingMethodException (type.FullName + " has no [Register] for " + method.Name + signature);
-			var jniArgs = args.Select (a => a == null || a.GetType ().IsPrimitive ? a : NewRef (a)).ToArray ();
-			for (int i = 0; i < jniArgs.Length; i++)
-				jniArgs [i] ??= IntPtr.Zero;
+			var jniArgs = args.Select (a => a != null && a.GetType ().IsPrimitive ? a : NewRef (a)).ToArray ();
 			var result = RunConnector (connector, handle, jniArgs);
 			return method.ReturnType == typeof (void) || method.ReturnType.IsPrimitive ? result : ToJava ((IntPtr) result, method.ReturnType);
 		}
