@@ -200,8 +200,11 @@ namespace Android.Runtime {
 				type = invoker == null ? null : wanted.Assembly.GetType (invoker, true);
 			}
 			type ??= wanted;
-			return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+			var made = Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
 					new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+			// Another thread may have made and registered a peer for this handle meanwhile: that one stands.
+			lock (gate)
+				return peers.TryGetValue (handle, out var registeredPeer) && wanted.IsInstanceOfType (registeredPeer) ? registeredPeer : made;
 		}
 
 		static Type JavaBase (Type javaType)
@@ -304,9 +307,6 @@ namespace Android.Runtime {
 
 		internal static Type ManagedTypeFor (string javaName)
 		{
-			var type = Java.Interop.TypeManager.LookupRegisteredPackage (javaName);
-			if (type != null)
-				return type;
 			lock (gate) {
 				if (registered == null) {
 					registered = new Dictionary<string, Type> ();
@@ -315,7 +315,7 @@ namespace Android.Runtime {
 							if (t.IsClass && t.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute reg && !t.Name.EndsWith ("Invoker"))
 								registered.TryAdd (reg.Name, t);
 				}
-				return registered.TryGetValue (javaName, out type) ? type : null;
+				return registered.TryGetValue (javaName, out var type) ? type : null;
 			}
 		}
 
