@@ -30,17 +30,13 @@ namespace java.lang {
 
 	public abstract class Enum {
 		readonly string enumName;
-		readonly int enumOrdinal;
 
-		protected Enum (string name, int ordinal)
+		protected Enum (string name)
 		{
 			enumName = name;
-			enumOrdinal = ordinal;
 		}
 
 		public string name () => enumName;
-		public int ordinal () => enumOrdinal;
-		public override string ToString () => enumName;
 
 		// What a Java enum's generated valueOf does: the constant of that name, else IllegalArgumentException.
 		protected static T ValueOf<T> (T[] values, string name) where T : Enum
@@ -94,7 +90,6 @@ namespace android.os {
 
 		public void putString (string key, string value) => values [key] = value;
 		public string getString (string key) => values.TryGetValue (key, out var value) ? value : null;
-		public override string ToString () => "Bundle[" + string.Join (", ", values) + "]";
 	}
 }
 
@@ -108,17 +103,11 @@ namespace android.location {
 	public class Location {
 		double latitude, longitude;
 
-		public Location (string provider)
-		{
-			this.provider = provider;
-		}
-
-		readonly string provider;
+		public Location (string provider) { }
 
 		public double getLatitude () => latitude;
 		public void setLatitude (double value) => latitude = value;
 		public double getLongitude () => longitude;
 		public void setLongitude (double value) => longitude = value;
-		public override string ToString () => "Location[" + provider + " " + latitude + "," + longitude + "]";
 	}
 }

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace com.deezer.sdk {
 	public class SessionStore {
-		sealed record Saved (string Token, long Expires, string AppId);
+		sealed record Saved (string Token, long Expires);
 
 		static readonly ConditionalWeakTable<android.content.Context, Saved> sessions = new ConditionalWeakTable<android.content.Context, Saved> ();
 
@@ -16,7 +16,7 @@ namespace com.deezer.sdk {
 				throw new java.lang.NullPointerException ("context");
 			if (connection == null || !connection.isSessionValid ())
 				return false;
-			sessions.AddOrUpdate (context, new Saved (connection.getAccessToken (), connection.getAccessExpires (), connection.getAppId ()));
+			sessions.AddOrUpdate (context, new Saved (connection.getAccessToken (), connection.getAccessExpires ()));
 			return true;
 		}
 
