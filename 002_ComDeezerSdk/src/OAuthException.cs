@@ -37,7 +37,6 @@ namespace Com.Deezer.Sdk {
 		static IntPtr id_ctor;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.deezer.sdk']/class[@name='OAuthException']/constructor[@name='OAuthException' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1806", Justification = "Generator used IntPtr instead ob bool")]
 		public OAuthException () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle already set means the Java object exists, and creating a second one would
@@ -70,7 +69,6 @@ namespace Com.Deezer.Sdk {
 		static IntPtr id_ctor_Ljava_lang_String_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.deezer.sdk']/class[@name='OAuthException']/constructor[@name='OAuthException' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register (".ctor", "(Ljava/lang/String;)V", "")]
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1806", Justification = "Generator used IntPtr instead ob bool")]
 		public OAuthException (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
