@@ -43,9 +43,9 @@ namespace Com.Ellevio.Aacdecoder
         }
 #pragma warning restore 0169
 
-        static IntPtr id_playAsync_Ljava_lang_String_;
+        static global::System.IntPtr id_playAsync_Ljava_lang_String_;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ellevio.aacdecoder']/class[@name='AACPlayer']/method[@name='playAsync' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-        [Register ("playAsync", "(Ljava/lang/String;)V", "GetPlayAsync_Ljava_lang_String_Handler")]
+        [global::Android.Runtime.RegisterAttribute ("playAsync", "(Ljava/lang/String;)V", "GetPlayAsync_Ljava_lang_String_Handler")]
         public virtual void PlayAsync (string p0)
         {
             if (id_playAsync_Ljava_lang_String_ == IntPtr.Zero)
@@ -77,9 +77,9 @@ namespace Com.Ellevio.Aacdecoder
         }
 #pragma warning restore 0169
 
-        static IntPtr id_stop;
+        static global::System.IntPtr id_stop;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ellevio.aacdecoder']/class[@name='AACPlayer']/method[@name='stop' and count(parameter)=0]"
-        [Register ("stop", "()V", "GetStopHandler")]
+        [global::Android.Runtime.RegisterAttribute ("stop", "()V", "GetStopHandler")]
         public virtual void Stop ()
         {
             if (id_stop == IntPtr.Zero)
