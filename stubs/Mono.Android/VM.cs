@@ -184,10 +184,9 @@ namespace Android.Runtime {
 		{
 			if (handle == IntPtr.Zero)
 				return null;
-			lock (gate) {
-				if (peers.TryGetValue (handle, out var peer) && wanted.IsInstanceOfType (peer))
-					return peer;
-			}
+			var peer = RegisteredPeer (handle, wanted);
+			if (peer != null)
+				return peer;
 			var r = RefOf (handle);
 			Type type = null;
 			for (var jt = r.Class?.JavaType ?? r.Value.GetType (); jt != null && type == null; jt = JavaBase (jt)) {
@@ -203,8 +202,13 @@ namespace Android.Runtime {
 			var made = Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
 					new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
 			// Another thread may have made and registered a peer for this handle meanwhile: that one stands.
+			return RegisteredPeer (handle, wanted) ?? made;
+		}
+
+		static object RegisteredPeer (IntPtr handle, Type wanted)
+		{
 			lock (gate)
-				return peers.TryGetValue (handle, out var registeredPeer) && wanted.IsInstanceOfType (registeredPeer) ? registeredPeer : made;
+				return peers.TryGetValue (handle, out var peer) && wanted.IsInstanceOfType (peer) ? peer : null;
 		}
 
 		static Type JavaBase (Type javaType)
