@@ -134,7 +134,6 @@ namespace Android.Runtime {
 
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => VM.Call (jobject, jclass, jmethod, parms);
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (bool) VM.Call (jobject, jclass, jmethod, parms);
-		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (long) VM.Call (jobject, jclass, jmethod, parms);
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (IntPtr) VM.Call (jobject, jclass, jmethod, parms);
 
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (IntPtr) VM.Call (IntPtr.Zero, jclass, jmethod, parms);
